@@ -1,0 +1,19 @@
+using System;
+using System.Workflow.Activities;
+using MIBERA.Workflow.DocumentBase;
+
+namespace MIBERA.Workflow.Activities
+{
+    // Waits for Reject where its branch stands, and takes the event's document.
+    public class RejectDocumentActivity : HandleExternalEventActivity
+    {
+        public string ActionTitle { get; set; }
+
+        public IDocument Document { get; set; }
+
+        protected override void OnInvoked(EventArgs e)
+        {
+            this.Document = ((DocumentEventArgs)e).Document;
+        }
+    }
+}

@@ -1,0 +1,16 @@
+using System;
+using System.Workflow.Activities;
+
+namespace MIBERA.Workflow.DocumentBase
+{
+    public class DocumentEventArgs : ExternalDataEventArgs
+    {
+        public DocumentEventArgs(Guid instanceId, IDocument document)
+            : base(instanceId)
+        {
+            this.Document = document;
+        }
+
+        public IDocument Document { get; }
+    }
+}
