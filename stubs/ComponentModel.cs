@@ -27,19 +27,13 @@ namespace System.Workflow.ComponentModel
         public static DependencyProperty Register(string name, Type propertyType, Type ownerType)
         {
             DependencyProperty property = new DependencyProperty(propertyType);
-            lock (registered)
-            {
-                registered.Add((ownerType, name), property);
-            }
+            registered.Add((ownerType, name), property);
             return property;
         }
 
         public static DependencyProperty FromName(string propertyName, Type ownerType)
         {
-            lock (registered)
-            {
-                return registered.GetValueOrDefault((ownerType, propertyName));
-            }
+            return registered.GetValueOrDefault((ownerType, propertyName));
         }
     }
 
