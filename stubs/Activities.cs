@@ -83,6 +83,7 @@ namespace System.Workflow.Activities
     {
     }
 
+    [Serializable]
     public class ExternalDataEventArgs : EventArgs
     {
         public ExternalDataEventArgs(Guid instanceId)
@@ -127,8 +128,13 @@ namespace System.Workflow.Activities
                 this.eventName = eventName;
             }
 
+            // Event arguments travel with the instance, so each class of them must be marked [Serializable] (the mark is not inherited).
             public void Raise(object sender, ExternalDataEventArgs e)
             {
+                if (!e.GetType().IsSerializable)
+                {
+                    throw new InvalidOperationException($"The arguments of the event {this.eventName}, {e.GetType().FullName}, are not serializable.");
+                }
                 this.owner.Runtime.Deliver(this.contract, this.eventName, e);
             }
         }

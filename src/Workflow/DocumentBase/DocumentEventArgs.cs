@@ -3,6 +3,7 @@ using System.Workflow.Activities;
 
 namespace MIBERA.Workflow.DocumentBase
 {
+    [Serializable]
     public class DocumentEventArgs : ExternalDataEventArgs
     {
         public DocumentEventArgs(Guid instanceId, IDocument document)
